@@ -1,0 +1,45 @@
+using System;
+
+namespace Proto
+{
+    public class Proto11402204 : ProtoMessage, IDisposable, IObjectInPool
+    {
+               
+        public int god_num;
+        
+        public Proto11402204()
+        {
+            m_field_size = 1;
+            init_fields();
+            reset();
+        }
+        
+        public void reset()
+        {
+            ProtoField tmp_field_class = null;
+            tmp_field_class = m_field_list[0];
+            tmp_field_class.field_type = 1;
+            tmp_field_class.int32_value = 0;
+            god_num = 0;
+        }
+        
+        public void Dispose()
+        {
+            ProtoFactory.Instance().recycle_instance("Proto11402204", this);
+        }
+        
+        public override void Serialize(ProtoWriterStream stream)
+        {
+            m_field_list[0].int32_value = god_num;
+            serialize_stream(stream);
+        }
+        
+        public override void Deserialize(ProtoReaderStream stream)
+        {
+            reset();
+            unserialize_stream(stream);
+            ProtoField tmp_field = null;
+            tmp_field = m_field_list[0];
+            god_num= tmp_field.int32_value;
+			        }
+    }}

@@ -1,0 +1,54 @@
+using System;
+using Proto;
+
+namespace Proto
+{
+    public class Proto50102003 : ProtoMessage, IDisposable, IObjectInPool
+    {
+        public int index;
+        public int result;
+
+        public Proto50102003()
+        {
+            m_field_size = 2;
+            init_fields();
+            reset();
+        }
+
+        public void reset()
+        {
+            ProtoField field;
+            field = m_field_list[0];
+            field.field_type = 1u;
+            field.int32_value = 0;
+            index = 0;
+            field = m_field_list[1];
+            field.field_type = 1u;
+            field.int32_value = 0;
+            result = 0;
+        }
+
+        public void Dispose()
+        {
+            ProtoFactory.Instance().recycle_instance<Proto50102003>("Proto50102003", this);
+        }
+
+        public override void Serialize(ProtoWriterStream stream)
+        {
+            m_field_list[0].int32_value = index;
+            m_field_list[1].int32_value = result;
+            serialize_stream(stream);
+        }
+
+        public override void Deserialize(ProtoReaderStream stream)
+        {
+            reset();
+            unserialize_stream(stream);
+            ProtoField field = null;
+            field = m_field_list[0];
+            index = field.int32_value;
+            field = m_field_list[1];
+            result = field.int32_value;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+namespace Proto
+{
+public class Proto11400329 : ProtoMessage , IDisposable,IObjectInPool
+{
+public int  npc_id=new int ();
+public Proto11400329()
+{
+m_field_size = 1;
+init_fields();
+reset();
+}
+public void reset()
+{
+ProtoField field = m_field_list[0];
+field.field_type = 1;
+field.int32_value = 0;
+npc_id=0;
+}
+public void Dispose()
+{
+ProtoFactory.Instance().recycle_instance<Proto11400329>("Proto11400329",this);
+}
+public override void Serialize(ProtoWriterStream stream)
+{
+m_field_list[0].int32_value = npc_id;
+serialize_stream(stream);
+}
+public override void Deserialize(ProtoReaderStream stream)
+{
+reset();
+unserialize_stream(stream);
+ProtoField field = null;
+field = m_field_list[0];
+npc_id = field.int32_value;
+}
+}
+}

@@ -1,0 +1,41 @@
+using System;
+namespace Proto
+{
+	public class Proto10400711 : ProtoMessage, IDisposable, IObjectInPool
+	{
+		public int skill_id;
+		public Proto10400711()
+		{
+			this.m_field_size = 1;
+			this.init_fields();
+			this.reset();
+		}
+
+		public void reset()
+		{
+			ProtoField protoField = this.m_field_list[0];
+			protoField.field_type = 1u;
+			protoField.int32_value = 0;
+			this.skill_id = 0;
+		}
+		public void Dispose()
+		{
+			ProtoFactory.Instance().recycle_instance<Proto10400711>("Proto10400711", this);
+		}
+
+		public override void Serialize(ProtoWriterStream stream)
+		{
+			this.m_field_list[0].int32_value = this.skill_id;
+			this.serialize_stream(stream);
+		}
+
+		public override void Deserialize(ProtoReaderStream stream)
+		{
+			this.reset();
+			this.unserialize_stream(stream);
+			ProtoField protoField = null;
+			protoField = this.m_field_list[0];
+			this.skill_id = protoField.int32_value;
+		}
+	}
+}

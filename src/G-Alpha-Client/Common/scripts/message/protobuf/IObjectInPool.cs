@@ -1,0 +1,12 @@
+namespace Proto
+{
+    public interface IObjectInPool
+    {
+        void reset();
+    }
+
+    public interface IPool
+    {
+        object pop();
+    }
+}

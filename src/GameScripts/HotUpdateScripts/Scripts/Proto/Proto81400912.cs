@@ -1,0 +1,57 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+
+using Proto;
+namespace Proto
+{
+	public class Proto81400912 : ProtoMessage , IDisposable , IObjectInPool
+	{
+		public List<int> state = new List<int>();	// 状态		
+		public Proto81400912()
+		{
+			m_field_size = 1;
+			init_fields();
+			reset();
+		}
+		
+		public void reset()
+		{
+			ProtoField field = m_field_list[0];
+			field.field_type = 101;
+			state.Clear();
+			if (field.object_value == null)
+			{
+				field.object_value = state;
+			}
+			else
+			{
+				(field.object_value as IList).Clear();
+			}
+		}
+		
+		public void Dispose()
+		{
+			ProtoFactory.Instance().recycle_instance("Proto81400912", this);
+		}
+		
+		public override void Serialize( ProtoWriterStream stream )
+		{
+			m_field_list[0].object_value = state;
+			serialize_stream(stream);
+		}
+		
+		public override void Deserialize( ProtoReaderStream stream )
+		{
+			reset();
+			unserialize_stream(stream);
+			ProtoField field = null;
+			field = m_field_list[0];
+			state = field.object_value as List<int>;
+			field.object_value = null;
+		}
+		
+	}
+	
+}

@@ -1,0 +1,56 @@
+///Auto generate, don't modify!!!
+using System;
+using Config;
+
+namespace Proto
+{
+	///
+	///清除公告
+	///
+
+	public class Proto80400376 : ProtoMessage, IDisposable, IObjectInPool
+	{
+		///
+		///玩家Id
+		///
+		public long role_id;
+
+		public Proto80400376()
+		{
+			m_field_size = 1;
+			init_fields();
+			reset();
+		}
+
+		public void reset()
+		{
+			ProtoField protoField = m_field_list[0];
+			protoField.field_type = ProtoField.ENUM_FIELD_TYPE.INT_64;
+			protoField.int64_value = (long)0;
+			role_id = (long)0;
+		}
+
+		public void Dispose()
+		{
+			ProtoFactory.Instance().recycle_instance("Proto80400376", this);
+		}
+
+		public override void Serialize(ProtoWriterStream stream)
+		{
+			m_field_list[0].int64_value = role_id;
+			serialize_stream(stream);
+		}
+
+		public override void Deserialize(ProtoReaderStream stream)
+		{
+			reset();
+			unserialize_stream(stream);
+			ProtoField protoField = null;
+
+			{
+				protoField = m_field_list[0];
+				role_id = protoField.int64_value;
+			}
+		}
+	}
+}

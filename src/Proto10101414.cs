@@ -1,0 +1,50 @@
+using System;
+
+namespace Proto
+{
+public class Proto10101414 : ProtoMessage , IDisposable , IObjectInPool
+{
+    public Int32 choice;
+
+    //functions generate begin
+    public Proto10101414()
+    {
+        m_field_size = 1 ;
+        init_fields();
+        reset();
+    }
+
+    public void reset()
+    {
+        //int32 field_name:[choice], field_type:[1]
+        Proto.ProtoField field_tmp_0 = m_field_list[0];
+        field_tmp_0.field_type = (UInt64)(1);
+        field_tmp_0.int32_value = (Int32)(0);
+        this.choice = (0);
+    }
+
+    public void Dispose()
+    {
+        ProtoFactory.Instance().recycle_instance<Proto10101414>("Proto10101414", this) ;
+    }
+
+    public override void Serialize(ProtoWriterStream stream)
+    {
+        m_field_list[ 0 ].int32_value = (this.choice);
+        serialize_stream(stream) ;
+    }
+
+    public override void Deserialize(ProtoReaderStream stream)
+    {
+        reset();
+        unserialize_stream(stream) ;
+        Proto.ProtoField proto_field_tmp = null ;
+        //int32 field_name:[choice], field_type:[1]
+        proto_field_tmp = m_field_list[0] ;
+        this.choice = proto_field_tmp . int32_value ;
+    }
+
+    //functions generate end
+}
+
+} //namespace Proto

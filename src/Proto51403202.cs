@@ -1,0 +1,50 @@
+using System;
+
+namespace Proto
+{
+public class Proto51403202 : ProtoMessage , IDisposable , IObjectInPool
+{
+    public Int32 spoor_id;
+
+    //functions generate begin
+    public Proto51403202()
+    {
+        m_field_size = 1 ;
+        init_fields();
+        reset();
+    }
+
+    public void reset()
+    {
+        //int32 field_name:[spoor_id], field_type:[1]
+        Proto.ProtoField field_tmp_0 = m_field_list[0];
+        field_tmp_0.field_type = (UInt64)(1);
+        field_tmp_0.int32_value = (Int32)(0);
+        this.spoor_id = (0);
+    }
+
+    public void Dispose()
+    {
+        ProtoFactory.Instance().recycle_instance<Proto51403202>("Proto51403202", this) ;
+    }
+
+    public override void Serialize(ProtoWriterStream stream)
+    {
+        m_field_list[ 0 ].int32_value = (this.spoor_id);
+        serialize_stream(stream) ;
+    }
+
+    public override void Deserialize(ProtoReaderStream stream)
+    {
+        reset();
+        unserialize_stream(stream) ;
+        Proto.ProtoField proto_field_tmp = null ;
+        //int32 field_name:[spoor_id], field_type:[1]
+        proto_field_tmp = m_field_list[0] ;
+        this.spoor_id = proto_field_tmp . int32_value ;
+    }
+
+    //functions generate end
+}
+
+} //namespace Proto

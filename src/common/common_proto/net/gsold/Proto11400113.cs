@@ -1,0 +1,44 @@
+using System;
+
+namespace Proto
+{
+    public class Proto11400113 : ProtoMessage , IDisposable , IObjectInPool
+    {
+        public int index;
+
+        public Proto11400113()
+        {
+            m_field_size = 1;
+            init_fields();
+            reset();
+        }
+
+        public void reset()
+        {
+            ProtoField field = m_field_list[0];//index
+            field.field_type = (uint)ProtoFieldType.PBS_SVAR_INT;
+            field.int32_value = 0;
+            index = 0;
+        }
+
+        public void Dispose()
+        {
+            ProtoFactory.Instance().recycle_instance<Proto11400113>("Proto11400113" , this);
+        }
+
+        public override void Serialize(ProtoWriterStream stream)
+        {
+            m_field_list[0].int32_value = index;
+            serialize_stream(stream);
+        }
+
+        public override void Deserialize(ProtoReaderStream stream)
+        {
+            reset();
+            unserialize_stream(stream);
+            ProtoField field = null;
+            field = m_field_list[0];//index
+            index = field.int32_value;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+
+namespace Proto
+{
+    public class Proto80400106 : ProtoMessage , IDisposable , IObjectInPool
+    {
+        public int effect_id;
+        public int effect_sort;
+        public int pixel_x;
+        public int pixel_y;
+
+        public Proto80400106()
+        {
+            m_field_size = 4;
+            init_fields();
+            reset();
+        }
+
+        public void reset()
+        {
+            ProtoField field = m_field_list[0];//effect_id
+            field.field_type = (uint)ProtoFieldType.PBS_SVAR_INT;
+            field.int32_value = 0;
+            effect_id = 0;
+            field = m_field_list[1];//effect_sort
+            field.field_type = (uint)ProtoFieldType.PBS_SVAR_INT;
+            field.int32_value = 0;
+            effect_sort = 0;
+            field = m_field_list[2];//pixel_x
+            field.field_type = (uint)ProtoFieldType.PBS_SVAR_INT;
+            field.int32_value = 0;
+            pixel_x = 0;
+            field = m_field_list[3];//pixel_y
+            field.field_type = (uint)ProtoFieldType.PBS_SVAR_INT;
+            field.int32_value = 0;
+            pixel_y = 0;
+        }
+
+        public void Dispose()
+        {
+            ProtoFactory.Instance().recycle_instance<Proto80400106>("Proto80400106" , this);
+        }
+
+        public override void Serialize(ProtoWriterStream stream)
+        {
+            m_field_list[0].int32_value = effect_id;
+            m_field_list[1].int32_value = effect_sort;
+            m_field_list[2].int32_value = pixel_x;
+            m_field_list[3].int32_value = pixel_y;
+            serialize_stream(stream);
+        }
+
+        public override void Deserialize(ProtoReaderStream stream)
+        {
+            reset();
+            unserialize_stream(stream);
+            ProtoField field = null;
+            field = m_field_list[0];//effect_id
+            effect_id = field.int32_value;
+            field = m_field_list[1];//effect_sort
+            effect_sort = field.int32_value;
+            field = m_field_list[2];//pixel_x
+            pixel_x = field.int32_value;
+            field = m_field_list[3];//pixel_y
+            pixel_y = field.int32_value;
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Sockets;
+
+namespace Proto
+{
+	public class Proto51400909 : ProtoMessage, IDisposable, IObjectInPool
+	{
+
+		public List<ProtoItem> item_list = new List<ProtoItem>();
+		public int pack_size;
+
+		public Proto51400909()
+		{
+			this.m_field_size = 2;
+			this.init_fields();
+			this.reset();
+		}
+
+		public void reset()
+		{
+			var field = this.m_field_list[0];
+			field.field_type = (uint)eProtoFieldType.MESSAGE;
+			field.field_type_name = "ProtoItem";
+			if (this.item_list != null && this.item_list.Count > 0)
+			{
+				for (int i = 0; i < this.item_list.Count; i++)
+				{
+					this.item_list[i].Dispose();
+				}
+				this.item_list.Clear();
+			}
+			if (field.object_value == null)
+			{
+				field.object_value = this.item_list;
+			}
+			else
+			{
+				var list = (field.object_value as System.Collections.IList);
+				list.Clear();
+			}
+			field = this.m_field_list[1];
+			field.field_type = (uint)eProtoFieldType.INT32;
+			field.int32_value = 0;
+			this.pack_size = 0;
+		}
+
+		public void Dispose()
+		{
+			ProtoFactory.Instance().recycle_instance<Proto51400909>("Proto51400909", this);
+		}
+
+		public override void Serialize(
+				ProtoWriterStream stream)
+		{
+			this.m_field_list[0].object_value = this.item_list;
+			this.m_field_list[1].int32_value = this.pack_size;
+			this.serialize_stream(stream);
+		}
+
+		public override void Deserialize(
+				ProtoReaderStream stream)
+		{
+			this.reset();
+			this.unserialize_stream(stream);
+			ProtoField field = null;
+			System.Collections.IList wlist = null;
+			field = (ProtoField)this.m_field_list[0];
+			wlist = field.object_value as System.Collections.IList;
+			field.object_value = null;
+			if (wlist != null)
+			{
+				for (int i = 0; i < wlist.Count; i++)
+				{
+					this.item_list.Add(wlist[i] as ProtoItem);
+				}
+				wlist.Clear();
+			}
+			field = (ProtoField)this.m_field_list[1];
+			this.pack_size = (int)field.int32_value;
+		}
+	};
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+namespace Proto {
+  public class Proto50401709 : ProtoMessage, IDisposable, IObjectInPool {
+  // public:
+    public List<PTLeagueItem> rank_list = new List<PTLeagueItem> { };
+    public int flag;
+  // public methods
+    public Proto50401709() {
+      m_field_size = 2;
+      init_fields();
+      reset();
+    }
+    public  void reset() {
+      ProtoField _field_rank_list = m_field_list[0];
+      _field_rank_list.field_type = ProtoField.ProtoObjectListType;
+      _field_rank_list.field_type_name = "PTLeagueItem";
+      if(rank_list != null && rank_list.Count > 0) {
+        for (int _i = 0; _i < rank_list.Count; _i++) {
+          rank_list[_i].Dispose();
+        }
+        rank_list.Clear();
+      }
+      if(_field_rank_list.object_value == null) {
+          _field_rank_list.object_value = rank_list;
+      }else{
+          (_field_rank_list.object_value as IList).Clear();
+      }
+      ProtoField _field_flag = m_field_list[1];
+      _field_flag.field_type = ProtoField.ProtoInt32Type;
+      _field_flag.int32_value = 0;
+      flag = 0;
+    }
+
+    public void Dispose() {
+        ProtoFactory.Instance().recycle_instance("Proto50401709", this);
+    }
+  // public methods
+    public override void Serialize(ProtoWriterStream stream) {
+      m_field_list[0].object_value = rank_list;
+      m_field_list[1].int32_value = flag;
+      serialize_stream(stream);
+    }
+
+    public override void Deserialize(ProtoReaderStream stream) {
+      reset();
+      unserialize_stream(stream);
+      ProtoField _field = null;
+      IList _field_list = null;
+      _field = m_field_list[0];
+      _field_list = _field.object_value as IList;
+      _field.object_value = null;
+      if (_field_list != null){
+        for (int _i = 0; _i < _field_list.Count; _i ++){
+          rank_list.Add(_field_list[_i] as PTLeagueItem);
+        }
+        _field_list.Clear();
+      }
+      _field = m_field_list[1];
+      flag = _field.int32_value;
+    }
+
+  }
+}

@@ -1,0 +1,48 @@
+using System;
+
+namespace Proto{
+//点赞队员
+
+public class Proto10101508 : ProtoMessage, IDisposable, IObjectInPool
+{
+	public long teamer_id;
+
+	public Proto10101508 ()
+	{
+		m_field_size = 1;
+		init_fields ();
+		reset ();
+	}
+
+	public void reset ()
+	{
+		ProtoField item = null;
+		item = m_field_list [0];
+		item.field_type = 2;
+		item.int64_value = 0;
+		teamer_id = 0;
+	}
+
+	public void Dispose()
+	{
+		ProtoFactory.Instance().recycle_instance<Proto10101508>("Proto10101508", this);
+	}
+
+	public override void Serialize(ProtoWriterStream stream)
+	{
+		m_field_list[0].int64_value = teamer_id;
+		serialize_stream(stream);
+	}
+
+	public override void Deserialize(ProtoReaderStream stream)
+	{
+		reset ();
+		unserialize_stream (stream);
+		ProtoField item = null;
+		item = m_field_list[0];
+		teamer_id = item.int64_value;
+	}
+
+}
+
+}

@@ -1,0 +1,65 @@
+using System;
+
+namespace Proto{
+//应答玩家信息 80400242
+//应答玩家信息
+
+public class Proto80400242 : ProtoMessage, IDisposable, IObjectInPool
+{
+	public int respone_type;
+	public long role_id;
+	public string role_name = "";
+
+	public Proto80400242 ()
+	{
+		m_field_size = 3;
+		init_fields ();
+		reset ();
+	}
+
+	public void reset ()
+	{
+		ProtoField item = null;
+		item = m_field_list [0];
+		item.field_type = 1;
+		item.int32_value = 0;
+		respone_type = 0;
+		item = m_field_list [1];
+		item.field_type = 2;
+		item.int64_value = 0;
+		role_id = 0;
+		item = m_field_list [2];
+		item.field_type = 7;
+		item.string_value = "";
+		role_name = "";
+	}
+
+	public void Dispose()
+	{
+		ProtoFactory.Instance().recycle_instance<Proto80400242>("Proto80400242", this);
+	}
+
+	public override void Serialize(ProtoWriterStream stream)
+	{
+		m_field_list[0].int32_value = respone_type;
+		m_field_list[1].int64_value = role_id;
+		m_field_list[2].string_value = role_name;
+		serialize_stream(stream);
+	}
+
+	public override void Deserialize(ProtoReaderStream stream)
+	{
+		reset ();
+		unserialize_stream (stream);
+		ProtoField item = null;
+		item = m_field_list[0];
+		respone_type = item.int32_value;
+		item = m_field_list[1];
+		role_id = item.int64_value;
+		item = m_field_list[2];
+		role_name = item.string_value;
+	}
+
+}
+
+}

@@ -1,0 +1,46 @@
+using System;
+using Proto;
+
+//C->S 查看指定栏技能书信息
+namespace Proto
+{
+    public class Proto11400511 : ProtoMessage, System.IDisposable, IObjectInPool
+    {
+        public int skill_index;
+
+        public Proto11400511()
+        {
+            m_field_size = 1;
+            init_fields();
+            reset();
+        }
+
+        public void reset() {
+            ProtoField field = null;
+            field = m_field_list[0];
+            field.field_type = 1;
+            field.int32_value = 0;
+            skill_index = 0;
+        }
+
+        public void Dispose()
+        {
+            ProtoFactory.Instance().recycle_instance("Proto11400511", this);
+        }
+
+        public override void Serialize(ProtoWriterStream stream)
+        {
+            m_field_list[0].int32_value = this.skill_index;
+            serialize_stream(stream);
+        }
+
+        public override void Deserialize(ProtoReaderStream stream)
+        {
+            reset();
+            unserialize_stream(stream);
+            ProtoField field = null;
+            field = m_field_list[0];
+            this.skill_index = field.int32_value;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+
+namespace Proto
+{
+    public class Proto81401801 : ProtoMessage, IDisposable, IObjectInPool
+    {
+        public Int32 is_start;
+
+        public Proto81401801()
+        {
+            m_field_size = 1;
+            init_fields();
+            reset();
+        }
+
+        public void reset()
+        {
+            ProtoField field = null;
+            field = m_field_list[0];
+            field.field_type = 1;
+            field.int32_value = 0;
+            is_start = 0;
+        }
+
+        public void Dispose()
+        {
+            ProtoFactory.Instance().recycle_instance("Proto81401801", this);
+        }
+
+        public override void Serialize(ProtoWriterStream stream)
+        {
+            m_field_list[0].int32_value = is_start;
+            serialize_stream(stream);
+        }
+
+        public override void Deserialize(ProtoReaderStream stream)
+        {
+            reset();
+            unserialize_stream(stream);
+            ProtoField field = null;
+            field = m_field_list[0];
+            is_start = field.int32_value;
+        }
+    }
+}

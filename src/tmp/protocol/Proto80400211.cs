@@ -1,0 +1,44 @@
+using System;
+
+namespace Proto
+{
+	public class Proto80400211 : ProtoMessage, IDisposable, IObjectInPool
+	{
+		public Proto80400211 ()
+		{
+			m_field_size = 1;
+			init_fields ();
+			reset ();
+		}
+
+		public void reset ()
+		{
+			ProtoField field = m_field_list [0];
+			field.field_type = ProtoFieldType.FIELD_TYPE_INT32;
+			field.int32_value = 0;
+			hit_type = (int)0;
+		}
+
+		public new void Dispose ()
+		{
+			ProtoFactory.Instance().recycle_instance<Proto80400211> (typeof(Proto80400211).Name, this);
+		}
+
+		public override void Serialize (ProtoWriterStream stream)
+		{
+			m_field_list [0].int32_value = hit_type;
+			serialize_stream (stream);
+		}
+
+		public override void Deserialize (ProtoReaderStream stream)
+		{
+			reset ();
+			unserialize_stream (stream); 
+			ProtoField field = null;
+			field = m_field_list [0];
+			hit_type = field.int32_value;
+		}
+
+		public int hit_type;
+	}
+}
