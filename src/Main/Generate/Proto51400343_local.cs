@@ -1,6 +1,5 @@
 ///Auto generate, don't modify!!!
 using System;
-using Config;
 
 namespace Proto
 {

@@ -1,7 +1,6 @@
 ///Auto generate, don't modify!!!
 using System;
 using System.Collections.Generic;
-using Config;
 
 namespace Proto
 {

@@ -8,6 +8,15 @@ namespace Proto
 {
     public class ProtoMessage
     {
+        public const ulong TYPE_INT32 = EDataType.DT_INT32;
+        public const ulong TYPE_INT64 = EDataType.DT_INT64;
+        public const ulong TYPE_DOUBLE = EDataType.DT_DOUBLE;
+        public const ulong TYPE_STRING = EDataType.DT_STRING;
+        public const ulong TYPE_MESSAGE = EDataType.DT_MESSAGE;
+        public const ulong TYPE_INT32_LIST = EDataType.DT_ARRAY + EDataType.DT_INT32;
+        public const ulong TYPE_INT64_LIST = EDataType.DT_ARRAY + EDataType.DT_INT64;
+        public const ulong TYPE_OBJECT_LIST = EDataType.DT_ARRAY + EDataType.DT_MESSAGE;
+
         protected ProtoField[] m_field_list = null;
         protected ulong m_field_size = 0;
         protected bool m_is_from_pool = false;

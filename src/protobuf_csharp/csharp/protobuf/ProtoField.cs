@@ -5,6 +5,22 @@ namespace Proto
 {
   public class ProtoField : IObjectInPool
   {
+    public const ulong TYPE_INT32 = EDataType.DT_INT32;
+    public const ulong TYPE_STRING = EDataType.DT_STRING;
+    public const ulong ProtoInt32Type = EDataType.DT_INT32;
+    public const ulong ProtoInt64Type = EDataType.DT_INT64;
+    public const ulong ProtoStringType = EDataType.DT_STRING;
+    public const ulong ProtoMessageType = EDataType.DT_MESSAGE;
+    public const ulong ProtoObjectListType = EDataType.DT_ARRAY + EDataType.DT_MESSAGE;
+    public class ENUM_FIELD_TYPE
+    {
+      public const ulong INT = EDataType.DT_INT32;
+      public const ulong INT_64 = EDataType.DT_INT64;
+      public const ulong DOUBLE = EDataType.DT_DOUBLE;
+      public const ulong STRING = EDataType.DT_STRING;
+      public const ulong OBJECT = EDataType.DT_MESSAGE;
+      public const ulong ARRAY_OBJECT = EDataType.DT_ARRAY + EDataType.DT_MESSAGE;
+    };
     [StructLayout(LayoutKind.Explicit, Size=8)]
     private struct BaseField
     {

@@ -1,0 +1,27 @@
+using System;
+namespace Proto {
+  public class Proto80400102 : ProtoMessage, IDisposable, IObjectInPool {
+  // public methods
+    public Proto80400102() {
+      m_field_size = 0;
+      init_fields();
+      reset();
+    }
+    public  void reset() {
+    }
+
+    public void Dispose() {
+        ProtoFactory.Instance().recycle_instance("Proto80400102", this);
+    }
+  // public methods
+    public override void Serialize(ProtoWriterStream stream) {
+      serialize_stream(stream);
+    }
+
+    public override void Deserialize(ProtoReaderStream stream) {
+      reset();
+      unserialize_stream(stream);
+    }
+
+  }
+}
