@@ -97,7 +97,7 @@ public class AllMessagesTests
 
     [Theory]
     [MemberData(nameof(MessageTypes))]
-    public void EveryRegisteredMessageRoundTripsItsFields(string name)
+    public void EveryRegisteredMessageRoundTripsItsFieldsAndDisposesReset(string name)
     {
         ProtoMessage msg = Factory.create_instance(name);
         Assert.NotNull(msg);
@@ -107,5 +107,9 @@ public class AllMessagesTests
         ProtoMessage back = Factory.Deserialize(Encode(msg), name);
 
         AssertSame(msg, back, name);
+
+        // Dispose() hands it back to its own pool, which resets it.
+        back.GetType().GetMethod("Dispose", Type.EmptyTypes).Invoke(back, null);
+        AssertSame(Factory.create_instance(name), back, name + " after Dispose");
     }
 }
