@@ -4,7 +4,7 @@ using System.IO;
 using Proto;
 using Xunit;
 
-// ProtoFactory.Instance() is built on first use with no lock, as a game client's one network thread uses it.
+// ProtoFactory.Instance() is built on first use with no lock, so the tests use it from one thread.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class ProtoFactoryTests
