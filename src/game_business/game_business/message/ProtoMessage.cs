@@ -62,6 +62,8 @@ namespace Proto
                     case EDataType.DT_NULL:
                         break;
                     case EDataType.DT_BOOL:
+                        write_bool_value(stream, flag_index, field);
+                        break;
                     case EDataType.DT_INT32:
                         write_int32_value(stream, flag_index, field);
                         break;
@@ -92,6 +94,20 @@ namespace Proto
 
                 }
                 
+            }
+        }
+
+        private void write_bool_value(ProtoWriterStream stream, ulong flag_index, ProtoField field)
+        {
+            List<bool> value_list = field.object_value as List<bool>;
+            if (!field.is_array() || value_list == null)
+            {
+                write_int32_value(stream, flag_index, field);
+                return;
+            }
+            for (int i = 0; i < value_list.Count; i++)
+            {
+                stream.write_proto_int32(flag_index, value_list[i] ? 1 : 0);
             }
         }
 
