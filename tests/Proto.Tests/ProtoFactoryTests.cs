@@ -47,6 +47,21 @@ public class ProtoFactoryTests
         Assert.Equal(new byte[] { 0, 255, 7 }, RoundTrip(new Proto10200002 { vcontent = new byte[] { 0, 255, 7 } }).vcontent);
     }
 
+    // No generated message holds a bool list; the runtime reads DT_ARRAY + DT_BOOL into a List<bool>.
+    class BoolListMessage : ProtoMessage
+    {
+        public BoolListMessage()
+        {
+            m_field_size = 1;
+            init_fields();
+            m_field_list[0].field_type = EDataType.DT_ARRAY + EDataType.DT_BOOL;
+        }
+
+        public List<bool> flags { get { return m_field_list[0].object_value as List<bool>; } set { m_field_list[0].object_value = value; } }
+        public override void Serialize(ProtoWriterStream stream) { serialize_stream(stream); }
+        public override void Deserialize(ProtoReaderStream stream) { unserialize_stream(stream); }
+    }
+
     [Fact]
     public void NestedAndRepeatedFieldsComeBackWhole()
     {
@@ -71,6 +86,15 @@ public class ProtoFactoryTests
         Assert.Equal(2, refine_back.cost_item.Count);
         Assert.Equal(12, refine_back.cost_item[0].obj_value);
         Assert.Equal(21, refine_back.cost_item[1].obj_id);
+
+        MemoryStream stream = new MemoryStream();
+        Factory.Serialize(stream, new BoolListMessage { flags = new List<bool> { true, false, true } });
+        BoolListMessage flags_back = new BoolListMessage();
+        ProtoReaderStream reader = Factory.reader_pool().pop() as ProtoReaderStream;
+        reader.set_stream(stream);
+        flags_back.Deserialize(reader);
+        reader.Dispose();
+        Assert.Equal(new List<bool> { true, false, true }, flags_back.flags);
     }
 
     [Fact]
