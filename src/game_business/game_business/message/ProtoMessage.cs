@@ -146,7 +146,7 @@ namespace Proto
                     return;
                 for (int i = 0; i < value_list.Count; i++)
                 {
-                    stream.write_protoe_uint32(flag_index, value_list[i]);
+                    stream.write_proto_uint32(flag_index, value_list[i]);
                 }
             }
             else
@@ -154,7 +154,7 @@ namespace Proto
                 uint value = field.uint32_value;
                 if (0 == value)
                     return;
-                stream.write_protoe_uint32(flag_index, value);
+                stream.write_proto_uint32(flag_index, value);
             }
         }
 

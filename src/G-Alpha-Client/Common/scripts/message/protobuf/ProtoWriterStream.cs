@@ -133,7 +133,7 @@ namespace Proto
             write_int64(val);
         }
 
-        public void write_protoe_uint32(ulong index, uint val)
+        public void write_proto_uint32(ulong index, uint val)
         {
             write_key(index, 0u);
             write_uint32(val);
