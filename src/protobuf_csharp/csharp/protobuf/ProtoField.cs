@@ -103,11 +103,11 @@ namespace Proto
     }
     public UInt64 base_field_type()
     {
-      return this._field_type % 100;
+      return this._field_type % EDataType.DT_ARRAY;
     }
     public Boolean is_array()
     {
-      return (this._field_type / 100 * 100) == 100;
+      return (this._field_type / EDataType.DT_ARRAY * EDataType.DT_ARRAY) == EDataType.DT_ARRAY;
     }
   }
 }

@@ -218,7 +218,7 @@ namespace Proto
             {
                 temval = read_byte();
                 val |= (temval & 0x7f) << (movecount++ * 7);
-                if ((temval & (uint)0x80) == 0)
+                if ((temval & 0x80) == 0)
                 {
                     break;
                 }
